@@ -1,0 +1,9 @@
+namespace Zalvotia.Ics.MaterialManagement
+{
+    public class MaterialManagementRemoteServiceConsts
+    {
+        public const string RemoteServiceName = "MaterialManagement";
+
+        public const string ModuleName = "materialManagement";
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace Zalvotia.Ics.MaterialManagement.Records.Dtos
+{
+    /// <summary>
+    /// 对象 创建物料使用报警记录Dto
+    /// </summary>
+    [Serializable]
+    public class CreateMaterialCountAlarmRecordDto
+    {
+        public Guid MaterialId { get; set; }
+
+        public DateTime RecordTime { get; set; }
+
+        public double CurrentCount { get; set; }
+
+        public double AlarmCount { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace Zalvotia.Ics.MaterialManagement.Records.Dtos
+{
+    /// <summary>
+    /// 对象 更新物料消耗记录Dto
+    /// </summary>
+    [Serializable]
+    public class UpdateMaterialConsumeRecordDto
+    {
+        public double Count { get; set; }
+
+        public DateTime RecordTime { get; set; }
+
+        public string Agent { get; set; }
+
+        public string Remark { get; set; }
+
+    }
+}
