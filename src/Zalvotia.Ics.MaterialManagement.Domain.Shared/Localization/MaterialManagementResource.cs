@@ -1,0 +1,9 @@
+using Volo.Abp.Localization;
+
+namespace Zalvotia.Ics.MaterialManagement.Localization;
+
+[LocalizationResourceName("MaterialManagement")]
+public class MaterialManagementResource
+{
+
+}

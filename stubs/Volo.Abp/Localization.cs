@@ -1,0 +1,56 @@
+// Stand-in for the ABP framework (Volo.Abp.Localization): a resource's English texts, read from the
+// embedded Localization/{resource name}/en.json of the resource's assembly.
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Text.Json;
+
+namespace Volo.Abp.Localization
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public class LocalizationResourceNameAttribute : Attribute
+    {
+        public LocalizationResourceNameAttribute(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; }
+    }
+
+    public class LocalizableString
+    {
+        private LocalizableString(Type resourceType, string name)
+        {
+            ResourceType = resourceType;
+            Name = name;
+        }
+
+        public Type ResourceType { get; }
+
+        public string Name { get; }
+
+        public static LocalizableString Create<TResource>(string name)
+        {
+            return new LocalizableString(typeof(TResource), name);
+        }
+
+        /// <summary>
+        /// The English text for Name, or Name itself where the resource has none.
+        /// </summary>
+        public string Localize()
+        {
+            var resourceName = ResourceType.GetCustomAttribute<LocalizationResourceNameAttribute>()?.Name ?? ResourceType.Name;
+            var assembly = ResourceType.Assembly;
+            var file = assembly.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith($"Localization.{resourceName}.en.json"));
+            if (file == null)
+            {
+                return Name;
+            }
+
+            using var stream = assembly.GetManifestResourceStream(file);
+            using var json = JsonDocument.Parse(stream);
+            return json.RootElement.GetProperty("texts").TryGetProperty(Name, out var text) ? text.GetString() : Name;
+        }
+    }
+}
