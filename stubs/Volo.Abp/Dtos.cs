@@ -28,7 +28,7 @@ namespace Volo.Abp.Application.Dtos
             Items = items;
         }
 
-        public IReadOnlyList<T> Items { get; set; }
+        public IReadOnlyList<T> Items { get; }
     }
 
     public class PagedResultDto<T> : ListResultDto<T>
@@ -38,6 +38,6 @@ namespace Volo.Abp.Application.Dtos
             TotalCount = totalCount;
         }
 
-        public long TotalCount { get; set; }
+        public long TotalCount { get; }
     }
 }

@@ -20,13 +20,13 @@ namespace Volo.Abp.Localization
 
     public class LocalizableString
     {
+        private readonly Type _resourceType;
+
         private LocalizableString(Type resourceType, string name)
         {
-            ResourceType = resourceType;
+            _resourceType = resourceType;
             Name = name;
         }
-
-        public Type ResourceType { get; }
 
         public string Name { get; }
 
@@ -40,8 +40,8 @@ namespace Volo.Abp.Localization
         /// </summary>
         public string Localize()
         {
-            var resourceName = ResourceType.GetCustomAttribute<LocalizationResourceNameAttribute>()?.Name ?? ResourceType.Name;
-            var assembly = ResourceType.Assembly;
+            var resourceName = _resourceType.GetCustomAttribute<LocalizationResourceNameAttribute>()?.Name ?? _resourceType.Name;
+            var assembly = _resourceType.Assembly;
             var file = assembly.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith($"Localization.{resourceName}.en.json"));
             if (file == null)
             {

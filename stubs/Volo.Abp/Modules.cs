@@ -13,10 +13,7 @@ namespace Volo.Abp.Modularity
     {
         public DependsOnAttribute(params Type[] dependedTypes)
         {
-            DependedTypes = dependedTypes;
         }
-
-        public Type[] DependedTypes { get; }
     }
 }
 
