@@ -1,6 +1,8 @@
 // Stand-in for the ABP framework (Volo.Abp.Localization): a resource's English texts, read from the
 // embedded Localization/{resource name}/en.json of the resource's assembly.
 using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Text.Json;
@@ -20,6 +22,8 @@ namespace Volo.Abp.Localization
 
     public class LocalizableString
     {
+        private static readonly ConcurrentDictionary<Type, Dictionary<string, string>> TextsByResource = new();
+
         private readonly Type _resourceType;
 
         private LocalizableString(Type resourceType, string name)
@@ -40,17 +44,22 @@ namespace Volo.Abp.Localization
         /// </summary>
         public string Localize()
         {
-            var resourceName = _resourceType.GetCustomAttribute<LocalizationResourceNameAttribute>()?.Name ?? _resourceType.Name;
-            var assembly = _resourceType.Assembly;
+            return TextsByResource.GetOrAdd(_resourceType, ReadTexts).TryGetValue(Name, out var text) ? text : Name;
+        }
+
+        private static Dictionary<string, string> ReadTexts(Type resourceType)
+        {
+            var resourceName = resourceType.GetCustomAttribute<LocalizationResourceNameAttribute>()?.Name ?? resourceType.Name;
+            var assembly = resourceType.Assembly;
             var file = assembly.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith($"Localization.{resourceName}.en.json"));
             if (file == null)
             {
-                return Name;
+                return new Dictionary<string, string>();
             }
 
             using var stream = assembly.GetManifestResourceStream(file);
             using var json = JsonDocument.Parse(stream);
-            return json.RootElement.GetProperty("texts").TryGetProperty(Name, out var text) ? text.GetString() : Name;
+            return json.RootElement.GetProperty("texts").Deserialize<Dictionary<string, string>>();
         }
     }
 }
